@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace Casino.Models
+{
+    [Serializable()]
+    public class ReelWin
+    {
+        [XmlAttribute("win")]
+        public decimal Win { get; set; }
+        /// <summary>
+        /// An untagged field, written as a LineWins element holding one LineWin per entry.
+        /// </summary>
+        public List<LineWin> LineWins;
+    }
+}

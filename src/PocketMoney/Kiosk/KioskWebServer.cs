@@ -1,0 +1,10 @@
+using System;
+using Casino.PocketMoney.Domain;
+
+namespace Casino.PocketMoney.Kiosk
+{
+    /// <summary>
+    /// Returns a string reply for the data of each stats request.
+    /// </summary>
+    public delegate string HttpStatsRequestHandler(Object sender, string data);
+}
