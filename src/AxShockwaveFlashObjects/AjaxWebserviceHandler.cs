@@ -63,4 +63,30 @@ namespace AxShockwaveFlashObjects
         }
 
     }
+
+    /// <summary>
+    /// Triggered when an fscommand compiled into the Flash file occurs.
+    /// </summary>
+    public class _IShockwaveFlashEvents_FSCommandEvent
+    {
+        /// <summary>
+        /// The fscommand's command, stored as the player passes it.
+        /// </summary>
+        public string command;
+        /// <summary>
+        /// The fscommand's arguments, stored without parsing.
+        /// </summary>
+        public string args;
+        /// <summary>
+        /// Triggered when an fscommand compiled into the Flash file occurs.
+        /// </summary>
+        /// <param name="command">Command</param>
+        /// <param name="args">Arguments</param>
+        public _IShockwaveFlashEvents_FSCommandEvent(string command, string args)
+        {
+            this.command = command;
+            this.args = args;
+        }
+
+    }
 }

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 namespace Casino.Models
 {
     [Serializable()]
-    public class ReelWin
+    public class ReelWinModel
     {
         [XmlAttribute("win")]
         public decimal Win { get; set; }

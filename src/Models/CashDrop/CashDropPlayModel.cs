@@ -1,0 +1,9 @@
+using System;
+
+namespace Casino.Models.CashDrop
+{
+    [Serializable]
+    public class CashDropPlayModel
+    {
+    }
+}

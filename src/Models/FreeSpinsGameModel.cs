@@ -1,0 +1,9 @@
+using System;
+
+namespace Casino.Models
+{
+    [Serializable()]
+    public class FreeSpinsGameModel
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Casino.PocketMoney.Domain.Objects
+{
+    [System.Serializable]
+    public class GambleModel
+    {
+    }
+}
