@@ -1,5 +1,4 @@
 using System;
-using Casino.PocketMoney.Domain;
 
 namespace Casino.PocketMoney.Kiosk
 {
